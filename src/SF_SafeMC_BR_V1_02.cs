@@ -87,7 +87,7 @@ public class SF_SafeMC_BR_V1_02
 	/// Inner block. It is cold-started with this one and called once per cycle of this one.
 	/// </summary>
 	[__Field(FieldType.FunctionBlock,100,128,0,false)]
-	public SF_SMC_BR_V1_01 SF_SMC_BR_V1_01_1;
+	public SF_SMC_BR_V1_01 SF_SMC_BR_V1_01_1 = new SF_SMC_BR_V1_01();
 
 
 	#region Constants
