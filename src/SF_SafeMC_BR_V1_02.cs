@@ -206,28 +206,28 @@ public class SF_SafeMC_BR_V1_02
 		// counterpart.
 		StatusSMC = SF_SMC_BR_V1_01_1.Status;
 		DiagCode = SF_SMC_BR_V1_01_1.DiagCode;
-		 // Each mask has a single bit set, so (status & mask) == mask is true exactly when that
-		 // bit is set.
-		 uint stoMask = __CONST_SAFEDWORD_1; S_SafetyActiveSTO = (StatusSMC & stoMask) == stoMask;
-		 uint sbcMask = __CONST_SAFEDWORD_2; S_SafetyActiveSBC = (StatusSMC & sbcMask) == sbcMask;
-		 uint sosMask = __CONST_SAFEDWORD_4; S_SafetyActiveSOS = (StatusSMC & sosMask) == sosMask;
-		 uint ss1Mask = __CONST_SAFEDWORD_8; S_SafetyActiveSS1 = (StatusSMC & ss1Mask) == ss1Mask;
-		 uint ss2Mask = __CONST_SAFEDWORD_16; S_SafetyActiveSS2 = (StatusSMC & ss2Mask) == ss2Mask;
-		 uint sls1Mask = __CONST_SAFEDWORD_32; S_SafetyActiveSLS1 = (StatusSMC & sls1Mask) == sls1Mask;
-		 uint sls2Mask = __CONST_SAFEDWORD_64; S_SafetyActiveSLS2 = (StatusSMC & sls2Mask) == sls2Mask;
-		 uint sls3Mask = __CONST_SAFEDWORD_128; S_SafetyActiveSLS3 = (StatusSMC & sls3Mask) == sls3Mask;
-		 uint sls4Mask = __CONST_SAFEDWORD_256; S_SafetyActiveSLS4 = (StatusSMC & sls4Mask) == sls4Mask;
-		 uint sto1Mask = __CONST_SAFEDWORD_512; S_SafetyActiveSTO1 = (StatusSMC & sto1Mask) == sto1Mask;
-		 uint sdiPosMask = __CONST_SAFEDWORD_1024; S_SafetyActiveSDIpos = (StatusSMC & sdiPosMask) == sdiPosMask;
-		 uint sliMask = __CONST_SAFEDWORD_2048; S_SafetyActiveSLI = (StatusSMC & sliMask) == sliMask;
-		 uint sdiNegMask = __CONST_SAFEDWORD_4096; S_SafetyActiveSDIneg = (StatusSMC & sdiNegMask) == sdiNegMask;
-		 // 524288 is the all-requested-functions-active bit. It is separate from the per-function
-		 // bits above.
-		 uint allReqMask = __CONST_SAFEDWORD_524288; S_AllReqFuncActive = (StatusSMC & allReqMask) == allReqMask;
-		 uint sdcMask = __CONST_SAFEDWORD_1048576; S_SafetyActiveSDC = (StatusSMC & sdcMask) == sdcMask;
-		 // 8388608 here means "no functional error". It has the same value as Reset in the control
-		 // word, but it is read from the status word.
-		 uint notErrMask = __CONST_SAFEDWORD_8388608; S_NotErrFUNC = (StatusSMC & notErrMask) == notErrMask;
+		// Each constant below has a single bit set, so (StatusSMC & bit) == bit is true exactly when
+		// that bit is set.
+		S_SafetyActiveSTO = (StatusSMC & __CONST_SAFEDWORD_1) == __CONST_SAFEDWORD_1;
+		S_SafetyActiveSBC = (StatusSMC & __CONST_SAFEDWORD_2) == __CONST_SAFEDWORD_2;
+		S_SafetyActiveSOS = (StatusSMC & __CONST_SAFEDWORD_4) == __CONST_SAFEDWORD_4;
+		S_SafetyActiveSS1 = (StatusSMC & __CONST_SAFEDWORD_8) == __CONST_SAFEDWORD_8;
+		S_SafetyActiveSS2 = (StatusSMC & __CONST_SAFEDWORD_16) == __CONST_SAFEDWORD_16;
+		S_SafetyActiveSLS1 = (StatusSMC & __CONST_SAFEDWORD_32) == __CONST_SAFEDWORD_32;
+		S_SafetyActiveSLS2 = (StatusSMC & __CONST_SAFEDWORD_64) == __CONST_SAFEDWORD_64;
+		S_SafetyActiveSLS3 = (StatusSMC & __CONST_SAFEDWORD_128) == __CONST_SAFEDWORD_128;
+		S_SafetyActiveSLS4 = (StatusSMC & __CONST_SAFEDWORD_256) == __CONST_SAFEDWORD_256;
+		S_SafetyActiveSTO1 = (StatusSMC & __CONST_SAFEDWORD_512) == __CONST_SAFEDWORD_512;
+		S_SafetyActiveSDIpos = (StatusSMC & __CONST_SAFEDWORD_1024) == __CONST_SAFEDWORD_1024;
+		S_SafetyActiveSLI = (StatusSMC & __CONST_SAFEDWORD_2048) == __CONST_SAFEDWORD_2048;
+		S_SafetyActiveSDIneg = (StatusSMC & __CONST_SAFEDWORD_4096) == __CONST_SAFEDWORD_4096;
+		// 524288 is the all-requested-functions-active bit. It is separate from the per-function
+		// bits above.
+		S_AllReqFuncActive = (StatusSMC & __CONST_SAFEDWORD_524288) == __CONST_SAFEDWORD_524288;
+		S_SafetyActiveSDC = (StatusSMC & __CONST_SAFEDWORD_1048576) == __CONST_SAFEDWORD_1048576;
+		// 8388608 here means "no functional error". It has the same value as Reset in the control
+		// word, but it is read from the status word.
+		S_NotErrFUNC = (StatusSMC & __CONST_SAFEDWORD_8388608) == __CONST_SAFEDWORD_8388608;
 		// Error is true whenever the not-error bit is clear, including when the inner block
 		// returns a status of 0.
 		Error = !S_NotErrFUNC;
