@@ -231,8 +231,7 @@ public class SF_SafeMC_BR_V1_02
 		// Error is true whenever the not-error bit is clear, including when the inner block
 		// returns a status of 0.
 		Error = !S_NotErrFUNC;
-		// ORing with 0 leaves the value unchanged, so AxisStatus equals the raw status word.
-		AxisStatus = StatusSMC | __CONST_DWORD_0;
+		AxisStatus = StatusSMC;
 
 
 	}
